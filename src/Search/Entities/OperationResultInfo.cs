@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace 	 Vine.Common.Search.Entities
+namespace Vine.Common.Search.Entities
 {
     /// <summary>
     /// Only members marked DataMember cross the service boundary, so a new property needs the
